@@ -1,4 +1,5 @@
 using System;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using RecrutaPlus.Domain.Interfaces;
 
@@ -13,6 +14,15 @@ namespace RecrutaPlus.Infra.Data.Logging
         #region ATRIBUTOS
         private ILogger logger;
         #endregion
+
+        /// <summary>
+        /// Keeps the host's logger only when the appsettings Logger setting is True, in any case.
+        /// </summary>
+        public LoggerAdapter(ILogger<LoggerAdapter> logger, IConfiguration configuration)
+        {
+            string setting = configuration.GetSection(AppLogSettingsConfigurationConst.AppSettings)[AppLogSettingsConfigurationConst.Logger];
+            if (string.Equals(setting, AppLogSettingsConfigurationConst.LoggerTrue, StringComparison.OrdinalIgnoreCase)) this.logger = logger;
+        }
 
         public virtual void LogDebug(string message, params object[] args)
         {

@@ -1,4 +1,7 @@
 using Microsoft.Extensions.DependencyInjection;
+using RecrutaPlus.Business.Interfaces;
+using RecrutaPlus.Business.Services;
+using RecrutaPlus.Core.Interfaces;
 using RecrutaPlus.Domain.Interfaces;
 using RecrutaPlus.Domain.Interfaces.Repositories;
 using RecrutaPlus.Domain.Interfaces.Services;
@@ -10,6 +13,8 @@ namespace RecrutaPlus.Infra.Data.IoC
 {
     /// <summary>
     /// Contains only the registrations for this back end's repositories and services.
+    /// Extension point for the DI container; call it once at startup before resolving any user or
+    /// job-opening services.
     /// </summary>
     public static class NativeInjectorConfig
     {
@@ -42,6 +47,11 @@ namespace RecrutaPlus.Infra.Data.IoC
             // Login
             services.AddTransient<ILoginRepository, LoginRepository>();
             services.AddTransient<ILoginService, LoginService>();
+
+            services.AddScoped<IUsuarioRepository, UsuarioRepository>();
+            // Registered by concrete type, so consumers must request VagaRepository itself.
+            services.AddScoped<VagaRepository, VagaRepository>();
+            services.AddScoped<IUsuarioService, UsuarioService>();
         }
     }
 }

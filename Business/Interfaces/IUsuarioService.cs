@@ -1,0 +1,6 @@
+namespace RecrutaPlus.Business.Interfaces
+{
+    public interface IUsuarioService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using RecrutaPlus.Business.Interfaces;
+
+namespace RecrutaPlus.Business.Services
+{
+    public class UsuarioService : IUsuarioService
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RecrutaPlus.Core.Interfaces
+{
+    public interface IUsuarioRepository
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RecrutaPlus.Domain.Interfaces.Repositories
+{
+    public interface IFeriasRepository
+    {
+    }
+}

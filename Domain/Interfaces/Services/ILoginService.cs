@@ -1,0 +1,6 @@
+namespace RecrutaPlus.Domain.Interfaces.Services
+{
+    public interface ILoginService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using RecrutaPlus.Domain.Interfaces.Services;
+
+namespace RecrutaPlus.Domain.Services
+{
+    public class AppLoggerService : IAppLoggerService
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using RecrutaPlus.Domain.Interfaces.Repositories;
+
+namespace RecrutaPlus.Infra.Data.Repositories
+{
+    public class FuncionarioRepository : IFuncionarioRepository
+    {
+    }
+}

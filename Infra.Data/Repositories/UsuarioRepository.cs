@@ -1,0 +1,8 @@
+using RecrutaPlus.Core.Interfaces;
+
+namespace RecrutaPlus.Infra.Data.Repositories
+{
+    public class UsuarioRepository : IUsuarioRepository
+    {
+    }
+}

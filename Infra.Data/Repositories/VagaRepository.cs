@@ -1,0 +1,6 @@
+namespace RecrutaPlus.Infra.Data.Repositories
+{
+    public class VagaRepository
+    {
+    }
+}
