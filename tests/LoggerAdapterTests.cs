@@ -10,7 +10,7 @@ namespace RecrutaPlus.Tests
     {
         private readonly RecordingLogger logger = new RecordingLogger();
 
-        private LoggerAdapter Create(string setting)
+        private void LogWithEachMethodAndDispose(string setting)
         {
             IConfiguration configuration = new ConfigurationBuilder().AddInMemoryCollection(
                 new Dictionary<string, string> { ["appsettings:Logger"] = setting }).Build();
@@ -25,13 +25,12 @@ namespace RecrutaPlus.Tests
             adapter.LogFatal(error, "{N}", 7);
             adapter.LogVersobe("{N}", 8);
             adapter.Dispose();
-            return adapter;
         }
 
         [Fact]
         public void WithLoggerTrueEachMethodLogsAtItsLevelAndDisposeDisposesTheLogger()
         {
-            Create("true");
+            LogWithEachMethodAndDispose("true");
 
             Assert.Equal(new[] { "Debug 1", "Information 2", "Warning 3", "Error 4", "Error 5 x", "Critical 6", "Critical 7 x", "Trace 8" }, logger.Entries);
             Assert.True(logger.Disposed);
@@ -42,7 +41,7 @@ namespace RecrutaPlus.Tests
         [InlineData(null)]
         public void WithoutLoggerTrueNothingIsLoggedOrDisposed(string setting)
         {
-            Create(setting);
+            LogWithEachMethodAndDispose(setting);
 
             Assert.Empty(logger.Entries);
             Assert.False(logger.Disposed);
