@@ -23,7 +23,7 @@ namespace RecrutaPlus.Tests
             adapter.LogError(error, "{N}", 5);
             adapter.LogFatal("{N}", 6);
             adapter.LogFatal(error, "{N}", 7);
-            adapter.LogVersobe("{N}", 8);
+            adapter.LogVerbose("{N}", 8);
             adapter.Dispose();
         }
 

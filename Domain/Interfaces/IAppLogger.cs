@@ -13,7 +13,7 @@ namespace RecrutaPlus.Domain.Interfaces
         void LogFatal(string message, params object[] args);
         void LogFatal(Exception exception, string message, params object[] args);
         void LogInformation(string message, params object[] args);
-        void LogVersobe(string message, params object[] args);
+        void LogVerbose(string message, params object[] args);
         void LogWarning(string message, params object[] args);
     }
 }

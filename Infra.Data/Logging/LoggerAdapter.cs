@@ -61,7 +61,7 @@ namespace RecrutaPlus.Infra.Data.Logging
         /// <summary>
         /// Verbose messages go to Trace, the lowest level in Microsoft.Extensions.Logging.
         /// </summary>
-        public void LogVersobe(string message, params object[] args)
+        public void LogVerbose(string message, params object[] args)
         {
             if (logger != null) logger.LogTrace(message, args);
         }
